@@ -1,0 +1,7 @@
+// Stand-in for the workflow compiled from ExcelProcessC.xaml.
+using System.Activities;
+
+namespace _belviVex_Office_Web_Application_User_Acceptance_Testing {
+    public class ExcelProcessC : Activity {
+    }
+}
